@@ -16,5 +16,10 @@ namespace BravaTec.SecretManager.Method
         {
             BravaTecBase.Startup();
         }
+
+        protected override SymmetricAlgorithm CreateAlgorithm()
+        {
+            return RC2.Create();
+        }
     }
 }

@@ -17,5 +17,10 @@ namespace BravaTec.SecretManager.Method
         {
             BravaTecBase.Startup();
         }
+
+        protected override SymmetricAlgorithm CreateAlgorithm()
+        {
+            return Aes.Create();
+        }
     }
 }
